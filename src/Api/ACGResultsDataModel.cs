@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace LanraTec.Models.Api
+{
+    /// <summary>
+    /// No members, so it serializes as an empty object.
+    /// </summary>
+    public class ACGResultsDataModel
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace LanraTec.Models.Api
+{
+    /// <summary>
+    /// Immunisation classification lookup row; Required applies only when annotations are
+    /// validated.
+    /// </summary>
+    public class ImmunisationClassificationModel
+    {
+        [DisplayName("Immunisation Classification Id")]
+        public int Id { get; set; }
+
+        [DisplayName("Immunisation Classification")]
+        [Required]
+        public string Classification { get; set; }
+
+        /// <summary>
+        /// Nullable soft-delete flag; null is not the same as false.
+        /// </summary>
+        public bool? IsDeleted { get; set; }
+
+    }
+}
