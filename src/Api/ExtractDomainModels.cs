@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using LanraTec.Models.Legacy;
 
 namespace LanraTec.Models.Api
 {
