@@ -1,5 +1,6 @@
 using System;
 using LanraTec.Models.Api;
+using Extraction = LanraTec.Models.Extraction;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -37,6 +38,36 @@ namespace LanraTec.Models.Tests
             Assert.Equal(json, wrapper.PayloadJson);
             var request = JsonConvert.DeserializeObject<ExtractRequestModel>(JsonConvert.SerializeObject(new ExtractRequestModel { CheckSum = "c", PayloadJson = json }));
             Assert.Equal(json, request.PayloadJson);
+        }
+
+        [Fact]
+        public void RecordTotalsSumEveryListButErrors()
+        {
+            var model = new ExtractModel("e");
+            model.AllergicReactions.Add(new ExtractAllergicReactionModel());
+            model.AppointmentDates.Add(new ExtractAppointmentDateModel());
+            model.PatientLifestyleRecords.Add(new ExtractPatientLifestyleModel());
+            model.Births.Add(new ExtractBirthModel());
+            model.Births.Add(new ExtractBirthModel());
+            model.Errors.Add("timeout");
+            Assert.Equal(5, model.NumberOfRecords);
+
+            var batch = new Extraction.ExtractModel();
+            batch.Patients.Add(new Extraction.ExtractPatientModel());
+            batch.Visits.Add(new Extraction.ExtractVisitModel());
+            batch.Lifestyles.Add(new Extraction.ExtractLifestyleModel());
+            batch.Births.Add(new Extraction.ExtractBirthModel());
+            batch.Errors.Add("timeout");
+            Assert.Equal(4, batch.RecordCount);
+        }
+
+        [Fact]
+        public void ExtractionRequiredWhenAnyDataSetFlagIsSet()
+        {
+            Assert.False(new SQLQueryNewDataModel(1).ExtractionRequired);
+            Assert.False(new SQLQueryNewDataModel(1) { ChangesToProcess = true }.ExtractionRequired);
+            Assert.True(new SQLQueryNewDataModel(1) { Staff = true }.ExtractionRequired);
+            Assert.True(new SQLQueryNewDataModel(1) { AppointmentDates = true }.ExtractionRequired);
         }
     }
 }

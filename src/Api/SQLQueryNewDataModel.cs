@@ -119,6 +119,7 @@ namespace LanraTec.Models.Api
             {
                 return
                     AllergicReactions ||
+                    AppointmentDates ||
                     ClinicalHistories ||
                     Consultations ||
                     Documents ||
