@@ -27,6 +27,7 @@ namespace LanraTec.Models.Tests
             Assert.Equal("A, B", measure.ICPCCodes);
             var empty = new HealthMeasureModel { HealthMeasureTermsToIgnore = new List<HealthMeasureTermsToIgnoreModel>(), HealthMeasureICPCCodes = new List<HealthMeasureICPCModel>() };
             Assert.Equal("", empty.TermsToIgnore + empty.ICPCCodes);
+            Assert.Equal("", new ReportModel().Keywords + new TemplateModel().Keywords + new HealthMeasureModel().TermsToIgnore + new HealthMeasureModel().ICPCCodes);
         }
 
         [Fact]

@@ -84,13 +84,13 @@ namespace LanraTec.Models.Api
         public List<HealthMeasureTermsToIgnoreModel> HealthMeasureTermsToIgnore { get; set; }
         
         /// <summary>
-        /// Throws when HealthMeasureTermsToIgnore is null; an empty list gives "".
+        /// A null or empty HealthMeasureTermsToIgnore gives "".
         /// </summary>
         public string TermsToIgnore
         {   
             get
             {
-                if (!HealthMeasureTermsToIgnore.Any())
+                if (HealthMeasureTermsToIgnore == null || !HealthMeasureTermsToIgnore.Any())
                     return "";
                 // Example: the terms "a" and "b" give "a, b". Duplicates are kept, unlike in
                 // ICPCCodes.
@@ -102,8 +102,8 @@ namespace LanraTec.Models.Api
         {
             get
             {
-                // Throws when HealthMeasureICPCCodes is null.
-                if (!HealthMeasureICPCCodes.Any())
+                // A null or empty HealthMeasureICPCCodes gives "".
+                if (HealthMeasureICPCCodes == null || !HealthMeasureICPCCodes.Any())
                     return "";
  
                 // Distinct drops repeated codes but keeps the order in which each first appears.

@@ -29,11 +29,11 @@ namespace LanraTec.Models.Api
         public List<TId> Ids { get; set; } 
 
         /// <summary>
-        /// Joins as "1, 2, 3"; an empty list gives an empty string.
+        /// Joins as "1, 2, 3"; a null or empty list gives an empty string.
         /// </summary>
         public override string ToString()
         {
-            return string.Join(", ", Ids);
+            return string.Join(", ", Ids ?? new List<TId>());
         }
 
     }

@@ -87,8 +87,8 @@ namespace LanraTec.Models.Api
         {
             get
             {
-                // Throws if ReportKeywords is null; an empty list gives an empty string.
-                if (!ReportKeywords.Any())
+                // A null or empty list gives an empty string.
+                if (ReportKeywords == null || !ReportKeywords.Any())
                 {
                     return "";
                 }

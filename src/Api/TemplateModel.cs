@@ -65,8 +65,8 @@ namespace LanraTec.Models.Api
         {
             get
             {
-                // Throws if TemplateKeywords is null; an empty list gives an empty string.
-                if (!TemplateKeywords.Any())
+                // A null or empty list gives an empty string.
+                if (TemplateKeywords == null || !TemplateKeywords.Any())
                 {
                     return "";
                 }
