@@ -136,12 +136,12 @@ namespace LanraTec.Models.Azure
             {
                 // These ids must stay equal to the group ids assigned to users, or those users
                 // fall through to "Unknown".
-                Guid admin = new Guid("b8c53841-4953-452d-8adf-c07648bf1872");
-                Guid practiceManager = new Guid("c879171c-5680-4e01-ab3b-8f6123d75c31");
-                Guid practiceSupport = new Guid("bcf7d9ae-872b-43c2-9489-60fc513fbccc");
-                Guid clinicalDev = new Guid("4e5704c3-c60f-4fbd-848e-e0f759267fbc");
-                Guid nurse = new Guid("db30ecad-bcc3-49d5-9b24-e98bc696f9b6");
-                Guid phnAdmin = new Guid("7d33bfab-7a26-4f42-aaea-258675a992a8");
+                Guid admin = new Guid(Constants.AdministratorRole);
+                Guid practiceManager = new Guid(Constants.PracticeManagerRole);
+                Guid practiceSupport = new Guid(Constants.PracticeSupportRole);
+                Guid clinicalDev = new Guid(Constants.ClinicalDevelopmentOfficerRole);
+                Guid nurse = new Guid(Constants.NurseRole);
+                Guid phnAdmin = new Guid(Constants.PHNAdministorRole);
 
                 if (UserTypeGroupId == admin) return "Administrator";
                 if (UserTypeGroupId == practiceSupport) return "Practice Support";
