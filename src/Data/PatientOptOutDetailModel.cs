@@ -70,7 +70,7 @@ return "Off";
 public string PracticeSoftwareKey
 {
 get {
-if (PracticeSoftware.ToLowerInvariant() != "best practice")
+if (PracticeSoftware.ToLowerInvariant() != Constants.BestPractice)
 return "N/A";
 return PracticeSoftwareOptOut == false ? "On" : "Off";
 }
