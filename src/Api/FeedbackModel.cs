@@ -6,7 +6,7 @@ namespace LanraTec.Models.Api
 	/// <summary>
 	/// Kept only for existing callers; new code uses the type named in the attribute.
 	/// </summary>
-	[Obsolete("Use new LanraTec.Models.Utilities.Feedback instead")]
+	[Obsolete("Use new LanraTec.Models.Utilities.FeedbackModel instead")]
 	public class FeedbackModel
 	{
 		[DisplayName("ID")]
